@@ -1,0 +1,5 @@
+namespace IF_Activity
+{
+    /// <summary>The activity compiled from LeapYearFlowChart.xaml.</summary>
+    public class LeapYearFlowChart : System.Activities.Activity { }
+}

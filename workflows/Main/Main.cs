@@ -1,0 +1,5 @@
+namespace IF_Activity
+{
+    /// <summary>The activity compiled from Main.xaml.</summary>
+    public class Main : System.Activities.Activity { }
+}
